@@ -1,7 +1,4 @@
 // Stands in for Unity's scene loading; the start fills scenes, as the build settings would.
-using System;
-using System.Collections.Generic;
-
 namespace UnityEngine.SceneManagement;
 
 public record struct Scene(string name);

@@ -1,8 +1,5 @@
 // A plain stand-in for the Unity engine: only the members that src/ and example/ call.
 global using Vector3 = System.Numerics.Vector3;
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.Numerics;
 using System.Reflection;
 
