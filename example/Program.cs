@@ -9,11 +9,11 @@ SceneManager.scenes["Level1"] = () =>
 {
     var rotato = new Rotato();
     Add(2, "Rotato", rotato, new Collider2D { radius = 1 });
-    var pin = new GameObject { tag = "Pin", components = { new Pin(), new Collider2D { radius = 0.2f } } };
-    Add(-3, null, new MouseClick { GO = pin }, new GM { rotato = rotato }, new Score { scoreText = new Text() }, new Animator());
+    var click = new MouseClick { GO = new GameObject { tag = "Pin", components = { new Pin(), new Collider2D { radius = 0.2f } } } };
+    Add(-3, null, click, new GM { rotato = rotato, spawner = click }, new Score { scoreText = new Text() }, new Animator());
 };
 SceneManager.LoadScene("Menu");
-while (System.Console.ReadLine() is { } line)
+while (Console.ReadLine() is { } line)
 {
     if (line == "start")
     {
@@ -32,7 +32,7 @@ while (System.Console.ReadLine() is { } line)
             Player.Frame();
         }
     }
-    System.Console.WriteLine($"score {FindObjectOfType<Score>()?.scoreText.text} disc {FindObjectOfType<Rotato>()?.speed}");
+    Console.WriteLine($"score {FindObjectOfType<Score>()?.scoreText.text} disc {FindObjectOfType<Rotato>()?.speed}");
 }
 
 static void Add(float height, string tag, params Component[] components) =>

@@ -4,7 +4,7 @@ using UnityEngine.SceneManagement;
 public class GM : MonoBehaviour
 {
     bool isGameOver;
-    public Pin spawner;
+    public MouseClick spawner;
     public Rotato rotato;
     // Start is called before the first frame update
     void Start()
@@ -20,6 +20,7 @@ public class GM : MonoBehaviour
         {
             isGameOver = true;
             rotato.enabled = false;
+            spawner.enabled = false;
             GetComponent<Animator>().SetTrigger("gameover");
         }
     }
